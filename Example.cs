@@ -3,5 +3,5 @@ slider.SendMessage("Awake");
 slider.SendMessage("OnGUI");
 slider.SendMessage("OnGUI");
 System.Console.WriteLine("look sensitivity: " + slider.myFPInput.MouseLookSensitivity);
-new HeyzapStart().Main();
-new HeyzapShow().Main();
+new HeyzapStart().Awake();
+new HeyzapShow().Start();
